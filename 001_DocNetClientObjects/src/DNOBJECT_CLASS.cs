@@ -1,0 +1,43 @@
+using System.Runtime.CompilerServices;
+using System.Security;
+
+namespace DocNetClientObjects
+{
+	[SuppressUnmanagedCodeSecurity]
+	public enum DNOBJECT_CLASS
+	{
+		/// <summary>
+		/// Single-bit flags that can be OR-combined, for example DOCUMENT | DOCREV = 16 | 32 = 48.
+		/// NULL (0) sets no bit.
+		/// </summary>
+		DNOBJECT_NULL = 0,
+		DNOBJECT_WORKTYPE = 1,
+		DNOBJECT_ENCOUNTER = 2,
+		DNOBJECT_DEMOGRAPHIC = 4,
+		DNOBJECT_DICTATOR = 8,
+		DNOBJECT_DOCUMENT = 16,
+		DNOBJECT_DOCREV = 32,
+		DNOBJECT_TRANS = 64,
+		DNOBJECT_SITE = 128,
+		DNOBJECT_ROUTING_SCRIPT = 256,
+		DNOBJECT_ROUTING_SCRIPT_ITEM = 512,
+		DNOBJECT_ROUTING_DESTINATION = 1024,
+		DNOBJECT_TRANS_USER_TYPE = 2048,
+		DNOBJECT_DICTATOR_USER_TYPE = 4096,
+		DNOBJECT_ORDER = 8192,
+		DNOBJECT_PROVIDER_TYPE = 16384,
+		DNOBJECT_DOCUMENT_CC = 32768,
+		DNOBJECT_DOCUMENT_ROUTING_DESTINATION = 65536,
+		DNOBJECT_ROUTING_QUEUE = 131072,
+		DNOBJECT_PICK_LIST_ITEM = 262144,
+		DNOBJECT_USER_DEFINED_FIELD = 524288,
+		DNOBJECT_LOGONS = 1048576,
+		DNOBJECT_BATCH_ROUTING_QUEUE = 2097152,
+		DNOBJECT_DOCUMENT_ACCESSION_NUMBER = 4194304,
+		DNOBJECT_AUDITOR_EVENT = 8388608,
+		/// <summary>
+		/// -1 has every bit set, so it matches every class, including ones added later.
+		/// </summary>
+		DNOBJECT_ALL = -1
+	}
+}
