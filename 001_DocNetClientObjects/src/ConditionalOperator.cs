@@ -3,7 +3,6 @@ using System.Security;
 
 namespace DocNetClientObjects
 {
-	[SuppressUnmanagedCodeSecurity]
 	public enum ConditionalOperator
 	{
 		/// <summary>

@@ -235,7 +235,7 @@ namespace DocNetClientObjects
         /// false.
         /// </summary>
         [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void PutXMLDocument([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] XMLSchemaType SchemaType = XMLSchemaType.DefaultSchemaType, [DefaultParameterValue(false), In, Optional] bool GenerateMsg);
+        void PutXMLDocument([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] XMLSchemaType SchemaType = XMLSchemaType.DefaultSchemaType, [In] bool GenerateMsg = false);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x1f)]
         void PutNLPRClientInfo([In] int ClientType, [In] bool Request);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x20)]

@@ -6,7 +6,6 @@ namespace DocNetClientObjects
     /// The values are fixed, not sequential: 5 and 6 are skipped. Keep them as they are, because
     /// the numbers are the integers that cross the interop boundary.
     /// </summary>
-    [SuppressUnmanagedCodeSecurity]
     public enum EditContext
     {
         UnspecifiedContext = 0,
@@ -23,7 +22,6 @@ namespace DocNetClientObjects
     /// The values run implicitly from 0 to 4 in declaration order, so inserting or reordering
     /// members changes what is passed.
     /// </summary>
-    [SuppressUnmanagedCodeSecurity]
     public enum EsigDblclk
     {
         DblClkToEdit,
@@ -33,7 +31,6 @@ namespace DocNetClientObjects
         DblClkToSeeProperties
     }
 
-    [SuppressUnmanagedCodeSecurity]
     public enum EsigViewMode
     {
         /// <summary>
@@ -49,7 +46,6 @@ namespace DocNetClientObjects
     /// SiteIsSpecified plus SelectOnlyExactMatches. The enum has no Flags attribute, so a combined
     /// value prints as its number.
     /// </summary>
-    [SuppressUnmanagedCodeSecurity]
     public enum FindFlags
     {
         FindFlagsNotSpecified = 0,

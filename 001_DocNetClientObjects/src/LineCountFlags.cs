@@ -5,7 +5,6 @@ namespace DocNetClientObjects
     /// <summary>
     /// Bit flags with values 1, 2 and 4, so they can be combined. For example, 1|2 = 3.
     /// </summary>
-    [SuppressUnmanagedCodeSecurity]
     public enum LineCountFlags
     {
         OriginalAndEditCount = 1,

@@ -161,7 +161,6 @@ namespace DocNetClientObjects
     /// <summary>
     /// Udf DataType
     /// </summary>
-	[SuppressUnmanagedCodeSecurity()]
     public enum UdfDataType
     {
         StringUdf = 1,

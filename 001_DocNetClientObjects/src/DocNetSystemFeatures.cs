@@ -1,0 +1,6 @@
+namespace DocNetClientObjects
+{
+	public enum DocNetSystemFeatures
+	{
+	}
+}

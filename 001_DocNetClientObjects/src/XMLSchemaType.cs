@@ -1,0 +1,7 @@
+namespace DocNetClientObjects
+{
+	public enum XMLSchemaType
+	{
+		DefaultSchemaType
+	}
+}
