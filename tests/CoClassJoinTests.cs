@@ -8,7 +8,7 @@ public class CoClassJoinTests
 {
     // A caller's `new Name()` on a coclass interface creates the class that [CoClass] names, and its
     // calls reach the server by the interface's IID and each member's DispId.
-    public static TheoryData<string> Assemblies => new TheoryData<string> { "DocNetClientObjects" };
+    public static TheoryData<string> Assemblies => new TheoryData<string> { "DocNetClientObjects", "Didgeridoo" };
 
     [Theory]
     [MemberData(nameof(Assemblies))]

@@ -386,7 +386,7 @@ namespace Didgeridoo {
         {
             // Runs the class's finalization cleanup now, then suppresses the finalizer so that
             // cleanup does not run a second time.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -450,6 +450,22 @@ namespace Didgeridoo {
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PlaySpeechElementRange([MarshalAs(UnmanagedType.BStr), In()] string bstrStartId, [MarshalAs(UnmanagedType.BStr), In()] string bstrEndId);
+
+        public virtual extern event _IDocNetCDAplayerEvents_FootPedalPosChangeEventHandler FootPedalPosChange;
+
+        public virtual extern event _IDocNetCDAplayerEvents_SpeechElementExitEventHandler SpeechElementExit;
+
+        public virtual extern event _IDocNetCDAplayerEvents_SpeechElementEnterEventHandler SpeechElementEnter;
+
+        public virtual extern event _IDocNetCDAplayerEvents_PlaybackPositionChangeEventHandler PlaybackPositionChange;
+
+        public virtual extern event _IDocNetCDAplayerEvents_ModeChangeEventHandler ModeChange;
+
+        public virtual extern event _IDocNetDiagnosticEvents_Call911EventHandler Call911;
+
+        public virtual extern event _IDocNetDiagnosticEvents_PostInformationalMessageEventHandler PostInformationalMessage;
+
+        public virtual extern event _IDocNetDiagnosticEvents_PostDiagnosticMessageEventHandler PostDiagnosticMessage;
     }
     
     /// <summary>
@@ -731,5 +747,21 @@ namespace Didgeridoo {
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(40)]
         public virtual extern void UndoChange([In()] int lChangeID);
+
+        public virtual extern event _IDocNetPlayerEvents_PlayFlagsChangedEventHandler PlayFlagsChanged;
+
+        public virtual extern event _IDocNetPlayerEvents_DisplayFlagsChangedEventHandler DisplayFlagsChanged;
+
+        public virtual extern event _IDocNetPlayerEvents_CurrentWigChangeEventHandler CurrentWigChange;
+
+        public virtual extern event _IDocNetPlayerEvents_ModeChangeEventHandler ModeChange;
+
+        public virtual extern event _IDocNetPlayerEvents_PlaybackPositionChangeEventHandler PlaybackPositionChange;
+
+        public virtual extern event _IDocNetDiagnosticEvents_Call911EventHandler Call911;
+
+        public virtual extern event _IDocNetDiagnosticEvents_PostInformationalMessageEventHandler PostInformationalMessage;
+
+        public virtual extern event _IDocNetDiagnosticEvents_PostDiagnosticMessageEventHandler PostDiagnosticMessage;
     }
 }
