@@ -72,8 +72,7 @@ namespace Stubs
 
             [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int QueryInterfaceFn(IntPtr self, ref Guid iid, out IntPtr ppv);
             [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int RefCountFn(IntPtr self);
-            [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int GetGuidFn(IntPtr self, out Guid iid);
-            [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int GetPointerFn(IntPtr self, out IntPtr ppv);
+            [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int NotCalledFn(IntPtr self, IntPtr result);
             [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int AdviseFn(IntPtr self, IntPtr sink, out int cookie);
             [UnmanagedFunctionPointer(CallingConvention.StdCall)] delegate int UnadviseFn(IntPtr self, int cookie);
 
@@ -89,8 +88,8 @@ namespace Stubs
                 var table = new Delegate[]
                 {
                     new QueryInterfaceFn(QueryInterface), new RefCountFn(AddRef), new RefCountFn(Release),
-                    new GetGuidFn(GetConnectionInterface), new GetPointerFn(NotImplemented), new AdviseFn(Advise),
-                    new UnadviseFn(Unadvise), new GetPointerFn(NotImplemented),
+                    new NotCalledFn(NotImplemented), new NotCalledFn(NotImplemented), new AdviseFn(Advise),
+                    new UnadviseFn(Unadvise), new NotCalledFn(NotImplemented),
                 };
                 var vtable = Marshal.AllocHGlobal(IntPtr.Size * table.Length);
                 for (int i = 0; i < table.Length; i++)
@@ -118,17 +117,9 @@ namespace Stubs
 
             int Release(IntPtr self) { return --References; }
 
-            int GetConnectionInterface(IntPtr self, out Guid iid)
-            {
-                iid = Source.GUID;
-                return S_OK;
-            }
-
-            int NotImplemented(IntPtr self, out IntPtr ppv)
-            {
-                ppv = IntPtr.Zero;
-                return E_NOTIMPL;
-            }
+            // GetConnectionInterface, GetConnectionPointContainer and EnumConnections: the providers
+            // call none of them.
+            int NotImplemented(IntPtr self, IntPtr result) { return E_NOTIMPL; }
 
             int Advise(IntPtr self, IntPtr sink, out int cookie)
             {
