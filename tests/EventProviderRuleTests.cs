@@ -130,6 +130,7 @@ public class EventProviderRuleTests
     {
         var family = new Family(name);
         var connected = new Recorder();
+        family.RemoveA(family.HandlerA(connected));
         family.AddA(family.HandlerA(connected));
 
         family.RemoveA(family.HandlerA(new Recorder()));

@@ -232,7 +232,11 @@ namespace Didgeridoo {
                 Monitor.Enter(this);
                 try
                 {
-                    // Removing a handler that was never added finds no match and does nothing.
+                    // The list is null before the first add and after the last removal, so
+                    // removing then does nothing. Removing a handler that was never added finds no
+                    // match and does nothing.
+                    if (this.m_aEventSinkHelpers == null)
+                        return;
                     int eventsConnected = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < eventsConnected; i++)
                     {
@@ -294,6 +298,8 @@ namespace Didgeridoo {
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                        return;
                     int eventsConnected = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < eventsConnected; i++)
                     {
@@ -347,6 +353,8 @@ namespace Didgeridoo {
                 Monitor.Enter(this);
                 try
                 {
+                    if (this.m_aEventSinkHelpers == null)
+                        return;
                     int eventsConnected = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < eventsConnected; i++)
                     {
