@@ -45,6 +45,6 @@ public class CoClassJoinTests
             }
 
         Assert.Empty(faults);
-        Assert.NotEqual(0, pairs); 
+        Assert.NotEqual(0, pairs);
     }
 }
