@@ -58,7 +58,7 @@ namespace Didgeridoo {
     /// DispId must match its dispatch ID. Reordering or renumbering makes calls reach the wrong
     /// entry.
     /// </summary>
-    [Guid("4B13AF0E-7548-4284-8225-0573DE4A6C45"), TypeLibType(((short)0x10c0))]
+    [Guid("4B13AF0E-7548-4284-8225-0573DE4A6C45"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDocNetCDAplayer {
         
@@ -480,7 +480,7 @@ namespace Didgeridoo {
     /// DispIds here skip numbers (1 to 5, then 10, 13, 16, 18 and so on). They must stay exactly as
     /// given rather than be renumbered to be contiguous.
     /// </summary>
-    [Guid("7BA80753-CFDB-40E8-A536-584044D181C0"), TypeLibType(((short)0x1040))]
+    [Guid("7BA80753-CFDB-40E8-A536-584044D181C0"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDocNetPlayer {
         

@@ -19,7 +19,7 @@ namespace Didgeridoo {
     /// <summary>
     /// Formatting object that UpdateTextFormatting takes and GetNextTextFormattingAt returns.
     /// </summary>
-    [ComImport, Guid("C2DA30B4-DD0F-4AC6-8B34-AB6EBFF821C7"), TypeLibType(((short)0x1040))]
+    [ComImport, Guid("C2DA30B4-DD0F-4AC6-8B34-AB6EBFF821C7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface WigFormattingData {
     }
     

@@ -9,7 +9,7 @@ namespace Didgeridoo {
     /// Outgoing (source) interface of the player components. Its IID is the one that the event
     /// provider's Init passes to FindConnectionPoint, and the sink helper implements it.
     /// </summary>
-    [ComImport, Guid("D9482089-E158-4AED-B2D7-D106A069BC60"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(((short)0x1000))]
+    [ComImport, Guid("D9482089-E158-4AED-B2D7-D106A069BC60"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDocNetCDAplayerEvents {
         
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

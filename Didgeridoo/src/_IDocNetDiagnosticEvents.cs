@@ -9,7 +9,7 @@ namespace Didgeridoo {
     /// Outgoing (source) interface of the player components. Its IID is the one that the event
     /// provider's Init passes to FindConnectionPoint, and the sink helper implements it.
     /// </summary>
-    [ComImport, Guid("BFDE9DF4-4D85-4501-9A02-2B7F16B164CA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(((short)0x1000))]
+    [ComImport, Guid("BFDE9DF4-4D85-4501-9A02-2B7F16B164CA"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDocNetDiagnosticEvents {
         
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

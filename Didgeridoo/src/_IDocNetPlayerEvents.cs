@@ -9,7 +9,7 @@ namespace Didgeridoo {
     /// Outgoing (source) interface of the player components. Its IID is the one that the event
     /// provider's Init passes to FindConnectionPoint, and the sink helper implements it.
     /// </summary>
-    [ComImport, Guid("2A939E03-C509-48D2-8E3E-CB6F0110B796"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(((short)0x1000))]
+    [ComImport, Guid("2A939E03-C509-48D2-8E3E-CB6F0110B796"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDocNetPlayerEvents {
         
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -6,7 +6,7 @@ namespace DocNetClientObjects
 
 	[ComImport()]
 	[Guid("F6A08C3B-D102-4006-ACF8-B975E673B6F2")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface ApptListQueryParams
 	{

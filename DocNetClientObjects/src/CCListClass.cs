@@ -11,7 +11,7 @@ namespace DocNetClientObjects
 	/// registered class. With ClassInterfaceType.None, callers reach it only through the listed
 	/// interfaces.
 	/// </summary>
-	[ComImport, TypeLibType((short)(TypeLibTypeFlags.FCanCreate)), Guid("D358296D-52B0-42D5-A569-7C596E5E16B4")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("D358296D-52B0-42D5-A569-7C596E5E16B4")]
 	[SuppressUnmanagedCodeSecurity]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CCListClass : IDocNetCCList, CCList, _IUseSessionData, IDocNetSupport

@@ -6,7 +6,7 @@ using System.Security;
 namespace DocNetClientObjects
 {
 
-	[ComImport, TypeLibType((short)(TypeLibTypeFlags.FCanCreate)), Guid("425F0E31-CEF1-47FC-BF6B-2C837F58708C")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("425F0E31-CEF1-47FC-BF6B-2C837F58708C")]
 	[SuppressUnmanagedCodeSecurity]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CCListItemClass : IDocNetCCListItem, CCListItem, _IUseSessionData, IDocNetSupport

@@ -6,7 +6,7 @@ using System.Security;
 namespace DocNetClientObjects
 {
 
-	[ComImport, TypeLibType((short)(TypeLibTypeFlags.FCanCreate)), Guid("2661FAC9-679C-4D40-95BE-431ED55D4196")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2661FAC9-679C-4D40-95BE-431ED55D4196")]
 	[SuppressUnmanagedCodeSecurity]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CreateDocInfoClass : IDocNetCreateDocInfo, CreateDocInfo, IDocNetSupport

@@ -8,7 +8,7 @@ namespace DocNetClientObjects
 
 	[ComImport, Guid("758A2AC3-AB2E-4BB7-94FB-9BBB937049F1")]
 	[SuppressUnmanagedCodeSecurity]
-	[TypeLibType((short)(TypeLibTypeFlags.FCanCreate)), ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class DemoSearchPromptSettingsClass : IDocNetDemoSearchPromptSettings, DemoSearchPromptSettings, _IUseSessionData, IDocNetSupport
 	{
 		/// <summary>

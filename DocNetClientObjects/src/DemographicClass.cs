@@ -12,7 +12,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport, Guid("DD17CF07-9878-4A96-9E75-F34F1EEA205E")]
 	[SuppressUnmanagedCodeSecurity]
-	[TypeLibType((short)(TypeLibTypeFlags.FCanCreate)), ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class DemographicClass : IDocNetDemographic, Demographic, _IUseSessionData, IDocNetSupport, IDocNetXML, IDocNetCloneable
 	{
 		[DispId(21)]

@@ -7,14 +7,14 @@ namespace DocNetClientObjects
     using System.Security;
 
     /// <summary>
-    /// Flags 0x1040 mark the interface as dual and dispatchable, so callers may bind through the
+    /// These flags mark the interface as dual and dispatchable, so callers may bind through the
     /// vtable or IDispatch. With a dual ComImport interface the runtime binds members by
     /// declaration order, so members must not be reordered, inserted or removed without matching
     /// the server's type library. SuppressUnmanagedCodeSecurity skips the per-call stack walk for
     /// unmanaged code permission, so every caller up the stack gets unmanaged access through these
     /// members.
     /// </summary>
-    [ComImport, Guid("58D85B35-8D37-4CE5-A155-0B296997A37B"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("58D85B35-8D37-4CE5-A155-0B296997A37B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDemographics : IEnumerable
     {
         /// <summary>
@@ -32,28 +32,28 @@ namespace DocNetClientObjects
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SelectDemographics([MarshalAs(UnmanagedType.Interface), In] FindRecord FindRecord, [MarshalAs(UnmanagedType.Interface), In] UdfFindCriteria UdfCriteria, [Optional, In, DefaultParameterValue(0)] int MaxRows);
         /// <summary>
-        /// DispId -4 is DISPID_NEWENUM, which lets foreach work over the collection. TypeLibFunc(1)
+        /// DispId -4 is DISPID_NEWENUM, which lets foreach work over the collection. FRestricted
         /// marks it restricted so scripting clients hide it. The custom marshaler wraps the
         /// server's IEnumVARIANT as a managed IEnumerator. Its assembly reference must resolve on
         /// the target framework, or the first enumeration fails.
         /// </summary>
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
     /// <summary>
-    /// Flags 0x10C0 add non-extensible to dual and dispatchable, so late-bound callers cannot add
+    /// These flags add non-extensible to dual and dispatchable, so late-bound callers cannot add
     /// members at run time.
     /// </summary>
-    [ComImport, Guid("F0CE747C-8925-4511-A8CB-AA841C6A74CF"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("F0CE747C-8925-4511-A8CB-AA841C6A74CF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDictationJobData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         void Initialize();
     }
 
-    [ComImport, Guid("B90D58A3-9DAB-40BC-AB86-BED473ED6E1D"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("B90D58A3-9DAB-40BC-AB86-BED473ED6E1D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDictationStatusInfo
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace DocNetClientObjects
         void AddAccession([In, MarshalAs(UnmanagedType.BStr)] string bstr);
     }
 
-    [ComImport, Guid("4DFE37CA-24AA-4AC3-BF4C-9AB6AA1075BD"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("4DFE37CA-24AA-4AC3-BF4C-9AB6AA1075BD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocRevision
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -79,7 +79,7 @@ namespace DocNetClientObjects
         bool SelectDocumentRevision([In] int DocumentId, [In] int RevId);
     }
 
-    [ComImport, Guid("9EB063F6-6054-41B5-850B-DCDCA33DFDCF"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("9EB063F6-6054-41B5-850B-DCDCA33DFDCF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocRevisions : IEnumerable
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -90,12 +90,12 @@ namespace DocNetClientObjects
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         void SelectByDocumentId([In] int DocumentId, [In, Optional, DefaultParameterValue(0)] int MaxRows);
-        [TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("FDBACD30-A206-4638-95C8-0820FCF79E3B"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("FDBACD30-A206-4638-95C8-0820FCF79E3B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocRouting
     {
         /// <summary>
@@ -124,7 +124,7 @@ namespace DocNetClientObjects
         void GetCompleteDocumentRouting();
     }
 
-    [ComImport, Guid("13EE3A5B-66EB-4ED7-ACE0-F13F27B5BC9C"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("13EE3A5B-66EB-4ED7-ACE0-F13F27B5BC9C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocRoutingEvents : IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
@@ -134,26 +134,26 @@ namespace DocNetClientObjects
         void SelectEvents([In] int DocumentInternalId);
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Initialize();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("C624F5CF-92AF-42D4-A2E0-7EA4642B9DDC"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("C624F5CF-92AF-42D4-A2E0-7EA4642B9DDC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocRoutingItem
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x12)]
         void InitializeUsingRoutingDestination([MarshalAs(UnmanagedType.Interface), In] RoutingDestination RoutingDestination);
     }
 
-    [ComImport, Guid("CB2F9CE1-AC47-455D-B6C4-803E6D1A3E8C"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("CB2F9CE1-AC47-455D-B6C4-803E6D1A3E8C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocStatistics
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         void CalculateStatistics([MarshalAs(UnmanagedType.Interface), In] LineCountConstraints constraints);
     }
 
-    [ComImport, Guid("48C13AC3-2ED1-41FE-9D63-C0E5BA36ADC5"), TypeLibType(0x10C0), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("48C13AC3-2ED1-41FE-9D63-C0E5BA36ADC5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocTokens
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -179,7 +179,7 @@ namespace DocNetClientObjects
         int AddToken([MarshalAs(UnmanagedType.BStr), In] string Token);
     }
 
-    [ComImport, Guid("5F072980-0C3B-4A14-BB33-B84C64A0CA1B"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("5F072980-0C3B-4A14-BB33-B84C64A0CA1B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocument
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
@@ -267,7 +267,7 @@ namespace DocNetClientObjects
         void SendToQa2([In] int lQaReasonInternalID, [In] int lMCRFlags, [MarshalAs(UnmanagedType.BStr), In] string SendToQa, [In] int lVoiceJobId);
     }
 
-    [ComImport, Guid("FC42DB69-6FCD-4A28-986D-5A6186543D3F"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("FC42DB69-6FCD-4A28-986D-5A6186543D3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocumentInfo
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -282,7 +282,7 @@ namespace DocNetClientObjects
         bool SelectByVoiceId([In] int VoiceRecordId);
     }
 
-    [ComImport, Guid("3065DF8D-F9DC-4AB8-9DCA-6DBE20241A3F"), TypeLibType(0x1040), SuppressUnmanagedCodeSecurity]
+    [ComImport, Guid("3065DF8D-F9DC-4AB8-9DCA-6DBE20241A3F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), SuppressUnmanagedCodeSecurity]
     public interface IDocNetDocumentInfoEntries : IEnumerable
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -298,7 +298,7 @@ namespace DocNetClientObjects
         void SelectDocumentInfoRecordsEx([In, MarshalAs(UnmanagedType.BStr)] string AccessionNumbers, [In, MarshalAs(UnmanagedType.Interface)] FindRecord FindRecord, [MarshalAs(UnmanagedType.Interface), In] UdfFindCriteria UdfCriteria, [Optional, In, DefaultParameterValue(0)] int MaxRows);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         void SelectDuplicateDocumentsForVoiceJob([In] int lVoiceJobId);
-        [DispId(-4), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }

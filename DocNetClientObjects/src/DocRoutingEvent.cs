@@ -6,7 +6,7 @@ namespace DocNetClientObjects
 
 	[ComImport()]
 	[Guid("432AD0BA-C1ED-4815-AFA4-31268DFDF30C")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface DocRoutingEvent
 	{

@@ -6,7 +6,7 @@ namespace DocNetClientObjects
 
 	[ComImport()]
 	[Guid("05455DCF-9CA4-474C-86F1-141956557BAD")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetCCList
 	{

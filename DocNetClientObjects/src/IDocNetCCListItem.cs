@@ -6,7 +6,7 @@ namespace DocNetClientObjects
 
 	[ComImport()]
 	[Guid("EC7683AA-D183-4996-83ED-DC24FA7D830C")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetCCListItem
 	{

@@ -6,7 +6,7 @@ namespace DocNetClientObjects
 
 	[ComImport()]
 	[Guid("973339A2-693F-4C34-8138-265ABA42B3DC")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetCreateDocInfo
 	{

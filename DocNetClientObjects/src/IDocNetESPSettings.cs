@@ -10,7 +10,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport()]
 	[Guid("107E65E2-7791-435B-9A9C-9E39FACDAB0C")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetESPSettings
 	{

@@ -10,7 +10,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport()]
 	[Guid("3AAC6110-2194-4060-B3B5-E9A60E411592")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetESigDestEnrollment
 	{

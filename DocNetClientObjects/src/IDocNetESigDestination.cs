@@ -9,7 +9,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport()]
 	[Guid("A694BCEB-114E-4577-8C1E-AB7EFD04FC91")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetESigDestination
 	{

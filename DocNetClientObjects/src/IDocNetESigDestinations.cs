@@ -11,7 +11,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport()]
 	[Guid("AFC2BA3D-E06F-4F21-ABF7-71E12E241AC8")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetESigDestinations : System.Collections.IEnumerable
 	{
@@ -19,7 +19,7 @@ namespace DocNetClientObjects
 		/// DispId -4 is the standard COM enumerator slot; the custom marshaler wraps the server's
 		/// IEnumVARIANT as an IEnumerator.
 		/// </summary>
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

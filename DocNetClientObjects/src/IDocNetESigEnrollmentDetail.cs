@@ -9,7 +9,7 @@ namespace DocNetClientObjects
 	/// </summary>
 	[ComImport()]
 	[Guid("90B9AD03-8929-46F0-A239-B662B659FC89")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetESigEnrollmentDetail
 	{

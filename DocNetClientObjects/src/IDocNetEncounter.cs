@@ -5,12 +5,12 @@ namespace DocNetClientObjects
 	using System.Security;
 
 	/// <summary>
-	/// TypeLibType 4160, unlike the 4288 used on some sibling interfaces; DispIds start at 32 and
-	/// must match the type library.
+	/// Dual and dispatchable, without the FNonExtensible of some sibling interfaces; DispIds start
+	/// at 32 and must match the type library.
 	/// </summary>
 	[ComImport()]
 	[Guid("0BE8AB56-C1A2-49FD-B6C7-EC577898C60D")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetEncounter
 	{

@@ -5,11 +5,11 @@ namespace DocNetClientObjects
 	using System.Security;
 
 	/// <summary>
-	/// COM interface bound by GUID and type library flags 4288.
+	/// COM interface bound by GUID and its type library flags.
 	/// </summary>
 	[ComImport()]
 	[Guid("BBE3CD0B-D5C7-410D-A568-6F7C074262E9")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	public interface IDocNetExvServerSettings
 	{

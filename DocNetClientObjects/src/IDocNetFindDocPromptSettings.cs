@@ -8,7 +8,7 @@ namespace DocNetClientObjects
 	/// Settings object that is loaded per logon id and saved back.
 	/// </summary>
 	[ComImport()]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[SuppressUnmanagedCodeSecurity()]
 	[Guid("B300D871-7D22-41E9-AF69-03C44C2FD086")]
 	public interface IDocNetFindDocPromptSettings

@@ -8,7 +8,7 @@ namespace DocNetClientObjects
 	/// <summary>
 	/// Mapping for class Transcriber
 	/// </summary>
-    [ComImport, Guid("EF65CC71-FCB1-42D9-9E74-E4BA7DB137C9"), TypeLibType((short)2), ClassInterface((short)0), SuppressUnmanagedCodeSecurity()]
+    [ComImport, Guid("EF65CC71-FCB1-42D9-9E74-E4BA7DB137C9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), SuppressUnmanagedCodeSecurity()]
     public class TranscriberClass : IDocNetTranscriber, Transcriber, _IUseSessionData, IDocNetSupport
     {
         /// <summary>
@@ -64,7 +64,7 @@ namespace DocNetClientObjects
     /// <summary>
     /// Mapping for class Transcribers
     /// </summary>
-    [ComImport, Guid("4B67D77D-843C-4DCE-AF1C-75F7267613C2"), ClassInterface((short)0), TypeLibType((short)2), SuppressUnmanagedCodeSecurity()]
+    [ComImport, Guid("4B67D77D-843C-4DCE-AF1C-75F7267613C2"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), SuppressUnmanagedCodeSecurity()]
     public class TranscribersClass : IDocNetTranscribers, Transcribers, _IUseSessionData, IDocNetSupport, System.Collections.IEnumerable
     {
         /// <summary>
@@ -89,7 +89,7 @@ namespace DocNetClientObjects
         /// a foreach loop. The marshaler type string must match the CustomMarshalers assembly
         /// exactly, or the call fails when the runtime tries to load it.
         /// </summary>
-        [TypeLibFunc((short)1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
         /// <summary>
@@ -123,7 +123,7 @@ namespace DocNetClientObjects
     /// <summary>
     /// Mapping for class TypingGoalSettings
     /// </summary>
-    [ComImport, SuppressUnmanagedCodeSecurity(), TypeLibType((short)2), ClassInterface((short)0), Guid("0340FEE1-BB5F-45C8-A0C2-63A69DD63F27")]
+    [ComImport, SuppressUnmanagedCodeSecurity(), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("0340FEE1-BB5F-45C8-A0C2-63A69DD63F27")]
     public class TypingGoalSettingsClass : IDocNetTypingGoalSettings, TypingGoalSettings, _IUseSessionData, IDocNetSupport
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -177,7 +177,7 @@ namespace DocNetClientObjects
 	/// <summary>
 	/// Mapping for class Udf
 	/// </summary>
-    [ComImport, TypeLibType((short)2), Guid("AB3725CE-8C94-4990-8267-B6BCD30480DE"), SuppressUnmanagedCodeSecurity(), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("AB3725CE-8C94-4990-8267-B6BCD30480DE"), SuppressUnmanagedCodeSecurity(), ClassInterface(ClassInterfaceType.None)]
     public class UdfClass : IDocNetUdf, Udf, _IUseSessionData, IDocNetSupport
     {
         /// <summary>
@@ -266,7 +266,7 @@ namespace DocNetClientObjects
     /// <summary>
     /// Mapping for class UdfFindCriteria
     /// </summary>
-    [ComImport, Guid("F62F6654-14E8-4D5C-A3BA-A3F71A90BFE6"), TypeLibType((short)2), SuppressUnmanagedCodeSecurity(), ClassInterface((short)0)]
+    [ComImport, Guid("F62F6654-14E8-4D5C-A3BA-A3F71A90BFE6"), TypeLibType(TypeLibTypeFlags.FCanCreate), SuppressUnmanagedCodeSecurity(), ClassInterface(ClassInterfaceType.None)]
     public class UdfFindCriteriaClass : IDocNetUdfFindCriteria, UdfFindCriteria, _IUseSessionData, _IDocNetUdfCriteriaRecord, IDocNetSupport
     {
         /// <summary>
@@ -322,7 +322,7 @@ namespace DocNetClientObjects
 	/// <summary>
 	/// Mapping for class V2TSiteFilter
 	/// </summary>
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), SuppressUnmanagedCodeSecurity(), Guid("C3B3B8FB-E6C7-49E9-9823-035E93580ED4")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), SuppressUnmanagedCodeSecurity(), Guid("C3B3B8FB-E6C7-49E9-9823-035E93580ED4")]
     public class V2TSiteFilterClass : IDocNetV2TSiteFilter, V2TSiteFilter, IDocNetSupport
     {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
@@ -346,7 +346,7 @@ namespace DocNetClientObjects
 	/// <summary>
 	/// Mapping for class V2TSiteFilters
 	/// </summary>
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("71B5CAA7-F144-4986-80CB-0B32F3D6A1C8"), SuppressUnmanagedCodeSecurity()]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("71B5CAA7-F144-4986-80CB-0B32F3D6A1C8"), SuppressUnmanagedCodeSecurity()]
     public class V2TSiteFiltersClass : IDocNetV2TSiteFilters, V2TSiteFilters, _IUseSessionData, IDocNetSupport
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -399,7 +399,7 @@ namespace DocNetClientObjects
 	/// <summary>
 	/// Mapping for class VesData
 	/// </summary>
-    [ComImport, ClassInterface((short)0), Guid("862210F8-6984-4B27-A297-238DA64CBD40"), TypeLibType((short)2), SuppressUnmanagedCodeSecurity()]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("862210F8-6984-4B27-A297-238DA64CBD40"), TypeLibType(TypeLibTypeFlags.FCanCreate), SuppressUnmanagedCodeSecurity()]
     public class VesDataClass : IDocNetVesData, VesData, IDocNetSupport, _IUseSessionData
     {
         /// <summary>
@@ -430,7 +430,7 @@ namespace DocNetClientObjects
     /// <summary>
     /// Mapping for class VesDataRequest
     /// </summary>
-    [ComImport, Guid("8E91BB14-1DD0-4ABB-B4EF-21674C9BB1E0"), ClassInterface((short)0), SuppressUnmanagedCodeSecurity(), TypeLibType((short)2)]
+    [ComImport, Guid("8E91BB14-1DD0-4ABB-B4EF-21674C9BB1E0"), ClassInterface(ClassInterfaceType.None), SuppressUnmanagedCodeSecurity(), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class VesDataRequestClass : IDocNetVesDataRequest, VesDataRequest, IDocNetSupport
     {
         #region IDocNetSupport Members

@@ -8,11 +8,11 @@ namespace DocNetClientObjects {
     /// <summary>
     /// Member order in each of these interfaces sets the vtable slot each call uses, so members
     /// must stay in declared order and none may be inserted or removed, or calls will land on the
-    /// wrong native method. TypeLibType 4160 marks the interface as dual and dispatchable.
+    /// wrong native method. TypeLibType marks the interface as dual and dispatchable.
     /// </summary>
     [ComImport]
     [Guid("5F26822D-3C9A-431A-936A-B680E6B39E03")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     public interface IDocNetSite
     {
@@ -48,7 +48,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [Guid("E66891A7-4CE9-45B6-9B69-2DFE8A086604")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetSiteProfile
     {
         [DispId(2)]
@@ -65,12 +65,12 @@ namespace DocNetClientObjects {
     }
 
     /// <summary>
-    /// 4288 adds the non-extensible flag to dual and dispatchable, so late-bound callers cannot add
+    /// FNonExtensible joins dual and dispatchable, so late-bound callers cannot add
     /// members to this interface at run time.
     /// </summary>
     [ComImport]
     [Guid("017C4571-C97C-436C-BC41-179BFF5B51B8")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     public interface IDocNetSiteWTRights
     {
@@ -107,7 +107,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [Guid("6480636A-F684-4A80-B27E-041245929D16")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetSiteWTRightsRecord
     {
         [DispId(1)]
@@ -118,7 +118,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [Guid("B5987FC6-1393-45C4-8F42-6334D8A0E5EC")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetSecurityRights
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -161,7 +161,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [SuppressUnmanagedCodeSecurity]
     [Guid("88CC38B8-EDF2-4ECE-B1C8-89B45949BA2A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetSelfEditDocInfo
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -189,7 +189,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [Guid("D2930278-9746-4725-96DA-5731D8086479")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetServerStatistics
     {
         [DispId(2)]
@@ -219,7 +219,7 @@ namespace DocNetClientObjects {
     }
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     [Guid("74FA05EB-F7C3-4DA5-BD4D-0D7E861A59DD")]
     public interface IDocNetSession
@@ -289,7 +289,7 @@ namespace DocNetClientObjects {
 
     [ComImport]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("70DB7474-071A-4A7D-A059-C53F57ECFA87")]
     public interface IDocNetSessionPing
     {
@@ -308,7 +308,7 @@ namespace DocNetClientObjects {
 
     [ComImport]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("B7278F6A-1902-4F17-A007-23A342DC4930")]
     public interface IDocNetSignatureQueue
     {
@@ -342,7 +342,7 @@ namespace DocNetClientObjects {
     /// below supplies the COM-side enumerator.
     /// </summary>
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("6E476734-D049-4311-8890-DD7C1CCC2F80")]
     [SuppressUnmanagedCodeSecurity]
     public interface IDocNetSignatureQueueItems : IEnumerable
@@ -365,7 +365,7 @@ namespace DocNetClientObjects {
         /// returned IEnumVARIANT into a managed IEnumerator.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
@@ -382,7 +382,7 @@ namespace DocNetClientObjects {
     [ComImport]
     [Guid("25A629F6-AABA-47A7-AA1C-096F329348FF")]
     [SuppressUnmanagedCodeSecurity]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDocNetSignatureScript
     {
         [DispId(2)]
@@ -407,7 +407,7 @@ namespace DocNetClientObjects {
     }
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("49B9A56C-CB5B-4532-84B6-80857F501BF8")]
     [SuppressUnmanagedCodeSecurity]
     public interface IDocNetSignatureScriptItem
@@ -434,7 +434,7 @@ namespace DocNetClientObjects {
     }
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     [Guid("525688B2-D684-4F18-9141-F0933C99B11E")]
     public interface IDocNetSignatureScriptItems : IEnumerable
@@ -443,7 +443,7 @@ namespace DocNetClientObjects {
         /// The same DISPID_NEWENUM pattern as the signature queue items: it must keep DispId -4 so
         /// that enumeration works from COM clients.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -460,7 +460,7 @@ namespace DocNetClientObjects {
     }
 
     [ComImport]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [SuppressUnmanagedCodeSecurity]
     [Guid("E314880E-B5ED-44B2-8547-2FF96B3C670E")]
     public interface IDocNetSignatureScripts : IEnumerable
@@ -471,7 +471,7 @@ namespace DocNetClientObjects {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
 
