@@ -189,7 +189,7 @@ namespace Didgeridoo {
             // The IID passed to FindConnectionPoint selects which outgoing interface of the
             // container is connected. Changing it would connect a different event set.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out ConnectionPoint);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint)ConnectionPoint;
+            this.m_ConnectionPoint = ConnectionPoint;
             // The list is created here, so it exists only while a connection point is held, and
             // each Init starts with an empty one.
             this.m_aEventSinkHelpers = new ArrayList();

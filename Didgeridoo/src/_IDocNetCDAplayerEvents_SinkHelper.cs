@@ -87,7 +87,7 @@ internal sealed partial class _IDocNetCDAplayerEvents_EventProvider: Didgeridoo.
     // Interface ID of the outgoing event interface whose connection point is requested. It has to
     // match the interface the sink helper implements, or FindConnectionPoint fails with an
     // exception.
-    System.Guid tmpIID = new System.Guid( new byte[] { (byte)0x89, (byte)0x20, (byte)0x48, (byte)0xD9, (byte)0x58, (byte)0xE1, (byte)0xED, (byte)0x4A, (byte)0xB2, (byte)0xD7, (byte)0xD1, (byte)0x6, (byte)0xA0, (byte)0x69, (byte)0xBC, (byte)0x60 } );
+    System.Guid tmpIID = new System.Guid( new byte[] { 0x89, 0x20, 0x48, 0xD9, 0x58, 0xE1, 0xED, 0x4A, 0xB2, 0xD7, 0xD1, 0x6, 0xA0, 0x69, 0xBC, 0x60 } );
     m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
     m_ConnectionPoint = tmpConnectionPoint;
     // One list is shared by all five events of this provider, so its count covers helpers of every

@@ -84,7 +84,7 @@ internal sealed partial class _IDocNetPlayerEvents_EventProvider: Didgeridoo._ID
     UCOMIConnectionPoint tmpConnectionPoint = null;
     // IID of the source interface to connect to. It must match the interface the sink implements,
     // or FindConnectionPoint throws.
-    System.Guid tmpIID = new System.Guid( new byte[] { (byte)0x3, (byte)0x9E, (byte)0x93, (byte)0x2A, (byte)0x9, (byte)0xC5, (byte)0xD2, (byte)0x48, (byte)0x8E, (byte)0x3E, (byte)0xCB, (byte)0x6F, (byte)0x1, (byte)0x10, (byte)0xB7, (byte)0x96 } );
+    System.Guid tmpIID = new System.Guid( new byte[] { 0x3, 0x9E, 0x93, 0x2A, 0x9, 0xC5, 0xD2, 0x48, 0x8E, 0x3E, 0xCB, 0x6F, 0x1, 0x10, 0xB7, 0x96 } );
     m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
     m_ConnectionPoint = tmpConnectionPoint;
     // Shared across all five events, so its count includes helpers of every event type.
